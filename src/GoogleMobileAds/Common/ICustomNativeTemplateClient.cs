@@ -1,0 +1,22 @@
+namespace GoogleMobileAds.Common
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Assets are looked up by name; GetAvailableAssetNames lists the usable keys.
+    /// </summary>
+    internal interface ICustomNativeTemplateClient
+    {
+        string GetTemplateId();
+
+        byte[] GetImageByteArray(string key);
+
+        List<string> GetAvailableAssetNames();
+
+        string GetText(string key);
+
+        void PerformClick(string assetName);
+
+        void RecordImpression();
+    }
+}
