@@ -56,7 +56,7 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 				chale_chalo = 0;
 			}
 			
-			modified_substring = legacy_text.Substring(sthiti1, sthiti2);
+			modified_substring = legacy_text.Substring(sthiti1, sthiti2 - sthiti1);
 			Replace_Symbols ();
 			processed_text = processed_text + modified_substring;
 		}

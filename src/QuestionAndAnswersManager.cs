@@ -65,7 +65,7 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			// The new value is stored before the bank is read, so the next call for this level
 			// moves on by one row.
 			PlayerPrefs.SetInt ("q1", temp);
-			priceMoney = "5000";
+			priceMoney = "5,000";
 			priceMoneyLong = 5000;
 			break;
 
