@@ -59,10 +59,10 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Only called from Start, so a unit switched in HandleAdLoaded takes effect on the next scene
-	/// start.
+	/// Called from Start and from QuestionAndAnswersManager.reloadBanner, so a unit switched in
+	/// HandleAdLoaded takes effect on the next request.
 	/// </summary>
-	private void RequestBanner()
+	public void RequestBanner()
 	{
 		string adUnitId;
 

@@ -359,5 +359,6 @@ public class QuestionAndAnswersManager : MonoBehaviour
 
 	public void reloadBanner()
 	{
+		GoogleMobileAdsDemoScript.instance.RequestBanner ();
 	}
 }

@@ -100,13 +100,14 @@ public class HomeTests
 	}
 
 	[Fact]
-	public void EscapeHidesTheOpenProfile()
+	public void EscapeHidesTheOpenProfileAndReloadsTheBanner()
 	{
 		Play.Start();
 		Play.Do("Profile");
 		string screen = Play.Do("esc");
 		Assert.False(Play.Find<UIPanel>("Profile").gameObject.activeSelf);
 		Assert.DoesNotContain("Score", screen);
+		Assert.Contains("banner ad BANNER_AD_UNIT_ID_B", screen);
 	}
 
 	[Fact]

@@ -81,6 +81,7 @@ public class TweenScale : MonoBehaviour
 	public Vector3 from = Vector3.one;
 	public Vector3 to = Vector3.one;
 	public float duration = 1f;
+	// Toggle until PlayForward or PlayReverse is called: the tween has not been played.
 	Direction direction = Direction.Toggle;
 	float factor;
 
