@@ -40,13 +40,14 @@ public static class Program
 	public static string Command(string line)
 	{
 		string[] words = line.Split(' ', 2);
+		UIInput input = Shown<UIInput>().FirstOrDefault(i => i.enabled && i.GetComponent<Collider>().enabled);
 		float seconds;
 		if (line == "esc")
 			Engine.Frame(true);
 		else if (line == "close" && InterstitialAd.open != null)
 			Engine.Frame(false, false, InterstitialAd.open.Close);
-		else if (words[0] == "type" && words.Length == 2 && Shown<UIInput>().Any(i => i.enabled && i.GetComponent<Collider>().enabled))
-			Engine.Frame(false, true, () => Shown<UIInput>().First(i => i.enabled).label.text = words[1]);
+		else if (words[0] == "type" && words.Length == 2 && input != null)
+			Engine.Frame(false, true, () => input.label.text = words[1]);
 		else if (words[0] == "wait" && words.Length == 2 && float.TryParse(words[1], out seconds))
 			Engine.Run(seconds);
 		else
@@ -67,7 +68,7 @@ public static class Program
 		if (BannerClient.onScreen != null)
 			screen.AppendLine("banner ad " + BannerClient.onScreen);
 		List<MonoBehaviour> clickable = Clickable();
-		foreach (GameObject go in Engine.objects.Where(o => o.activeInHierarchy && !Hidden(o.transform)))
+		foreach (GameObject go in ShownObjects())
 		{
 			UIButton button = go.GetComponent<UIButton>();
 			UIToggle toggle = go.GetComponent<UIToggle>();
@@ -122,9 +123,15 @@ public static class Program
 		return () => toggle.value = !toggle.value;
 	}
 
+	/// <summary>Objects active in the hierarchy and not under a scale of 0, in scene order.</summary>
+	static IEnumerable<GameObject> ShownObjects()
+	{
+		return Engine.objects.Where(o => o.activeInHierarchy && !Hidden(o.transform));
+	}
+
 	static IEnumerable<T> Shown<T>()
 	{
-		return Engine.objects.Where(o => o.activeInHierarchy && !Hidden(o.transform)).Select(o => o.GetComponent<T>()).Where(c => c != null);
+		return ShownObjects().Select(o => o.GetComponent<T>()).Where(c => c != null);
 	}
 
 	static bool Hidden(Transform t)

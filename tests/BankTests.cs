@@ -45,9 +45,7 @@ public class BankTests
 	[Fact]
 	public void MastersAsksFromItsOwnBankAndARightAnswerLeadsOneRungUp()
 	{
-		Play.Start();
-		Play.Do("Start");
-		string screen = Play.Do("Masters");
+		string screen = Play.Game("Masters");
 		string[,] bank = QuestionAndAnswers5.instance.questionArray;
 		Assert.Contains("Question: " + bank[0, 0] + "\n", screen);
 		Assert.Contains("Prize: ₹ 5,000\n", screen);

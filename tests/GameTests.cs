@@ -31,17 +31,10 @@ public class GameTests
 		Assert.Equal(shown[5], Manager.trueAnswer);
 	}
 
-	static string Game(string quiz)
-	{
-		Play.Start();
-		Play.Do("Start");
-		return Play.Do(quiz);
-	}
-
 	[Fact]
 	public void IndiaAsksTheFirstRungInTheAgencyFont()
 	{
-		string screen = Game("India");
+		string screen = Play.Game("India");
 		AssertShowsRow(0, Row(QuestionAndAnswers.instance.questionArray, 0), Row(QuestionAndAnswers3.instance.questionArray, 0));
 		Assert.Contains("Prize: ₹ 5,000\n", screen);
 		Assert.Equal("₹ 5,000", Play.Find<UILabel>("Victory").text);
@@ -55,7 +48,7 @@ public class GameTests
 	[Fact]
 	public void WorldAsksInTheChanakyaFontAndAWrongAnswerGivesTheHindiMessage()
 	{
-		Game("World");
+		Play.Game("World");
 		AssertShowsRow(0, Row(QuestionAndAnswers2.instance.questionArray, 0), Row(QuestionAndAnswers4.instance.questionArray, 0));
 		Assert.Equal("chanakya", Play.Find<UILabel>("Description").ambigiousFont.name);
 		string answer = Manager.trueAnswer;
@@ -67,7 +60,7 @@ public class GameTests
 	[Fact]
 	public void ARightAnswerIsConfirmedExplainedAndLeadsOneRungUp()
 	{
-		Game("India");
+		Play.Game("India");
 		string right = Play.Option(true);
 		string text = Play.Find<UILabel>("Option " + right).text;
 		string screen = Play.Do(right);
@@ -96,10 +89,7 @@ public class GameTests
 	[InlineData(12, "₹ 50,00,000", 5000000)]
 	public void AWrongAnswerShowsTheTrueAnswerAndTheSafePrize(int question, string prize, long money)
 	{
-		Play.Start();
-		Play.Do("Start");
-		QuestionAndAnswersManager.queNo = question;
-		Play.Do("India");
+		Play.Game("India", question);
 		string answer = Manager.trueAnswer;
 		Play.Do(Play.Option(false));
 		string screen = Play.Do("Yes");
@@ -111,10 +101,7 @@ public class GameTests
 	[Fact]
 	public void AWrongAnswerThatBeatsTheHighScoreOpensTheProfileWithTheScore()
 	{
-		Play.Start();
-		Play.Do("Start");
-		QuestionAndAnswersManager.queNo = 5;
-		Play.Do("India");
+		Play.Game("India", 5);
 		Play.Do(Play.Option(false));
 		Play.Do("Yes");
 		string screen = Play.Do("Next");
@@ -127,7 +114,7 @@ public class GameTests
 	[Fact]
 	public void AWrongAnswerBelowTheHighScoreGoesHomeThroughTheInterstitial()
 	{
-		Game("India");
+		Play.Game("India");
 		Play.Do(Play.Option(false));
 		Play.Do("Yes");
 		string screen = Play.Do("Next");
@@ -141,7 +128,7 @@ public class GameTests
 	[Fact]
 	public void FiftyFiftyBlanksTwoWrongOptionsOnce()
 	{
-		Game("India");
+		Play.Game("India");
 		Play.Do("50:50");
 		string screen = Play.Do("Yes");
 		Assert.Equal(2, Options().Count(o => o == ""));
@@ -155,7 +142,7 @@ public class GameTests
 	[Fact]
 	public void ChangeQuestionAsksAnotherOnTheSameRungWithAllOptionsClickable()
 	{
-		Game("India");
+		Play.Game("India");
 		Play.Do("50:50");
 		Play.Do("Yes");
 		Play.Do("Change");
@@ -172,7 +159,7 @@ public class GameTests
 	[Fact]
 	public void AudiencePollShowsASpriteOfTheRightOption()
 	{
-		Game("India");
+		Play.Game("India");
 		string right = Play.Option(true);
 		Assert.DoesNotContain("AudiencePoll", Play.Do("Audience"));
 		string screen = Play.Do("Yes");
@@ -183,7 +170,7 @@ public class GameTests
 	[Fact]
 	public void NoLeavesTheQuestionAndTheLifelineAsTheyWere()
 	{
-		Game("India");
+		Play.Game("India");
 		string[] options = Options();
 		Play.Do("50:50");
 		string screen = Play.Do("No");
@@ -195,7 +182,7 @@ public class GameTests
 	[Fact]
 	public void PhoneRingsForFourSecondsThenGivesTheLetterUntilTheNextQuestion()
 	{
-		Game("India");
+		Play.Game("India");
 		string right = Play.Option(true);
 		Play.Do("Phone");
 		Engine.Frame(false, true, () => Play.Find<UIButton>("Yes").onClick.ForEach(click => click()));
@@ -219,7 +206,7 @@ public class GameTests
 	[Fact]
 	public void MoneyOpensAndClosesTheLadderAndATapClosesIt()
 	{
-		Game("India");
+		Play.Game("India");
 		Transform ladder = Play.Find<Transform>("Ladder");
 		Assert.Contains("Rung 15: ₹ 7,00,00,000 (dimmed 0.3)", Play.Do("Money"));
 		Assert.Equal(1f, ladder.localScale.x);
@@ -233,7 +220,7 @@ public class GameTests
 	[Fact]
 	public void LeaveAsksThenGoesHomeThroughTheInterstitial()
 	{
-		Game("India");
+		Play.Game("India");
 		string screen = Play.Do("Leave");
 		Assert.Contains("Request: Are you sure ? you want to leave the game ?", screen);
 		screen = Play.Do("Yes");
@@ -246,10 +233,7 @@ public class GameTests
 	[Fact]
 	public void InterstitialsAtTheSixthAndEleventhRungsKeepTheGameGoingAndAlternateUnits()
 	{
-		Play.Start();
-		Play.Do("Start");
-		QuestionAndAnswersManager.queNo = 6;
-		Play.Do("India");
+		Play.Game("India", 6);
 		Play.Answer(true);
 		Assert.Equal("INTERSTITIAL_AD_UNIT_ID_A", InterstitialAd.open.adUnitId);
 		string screen = Play.Do("close");
@@ -266,7 +250,7 @@ public class GameTests
 	[Fact]
 	public void FifteenRightAnswersWinTheTopPrizeAndStoreTheNamedScore()
 	{
-		Game("India");
+		Play.Game("India");
 		Play.Do("Audience");
 		Play.Do("Yes");
 		for (int rung = 1; rung <= 15; rung++)
@@ -294,7 +278,7 @@ public class GameTests
 	[Fact]
 	public void EachRungWalksItsOwnRowsAcrossGamesAndStartsAgainAfterItsLast()
 	{
-		Game("India");
+		Play.Game("India");
 		Assert.Equal(0, PlayerPrefs.GetInt("q1"));
 		Play.Do("Leave");
 		Play.Do("Yes");

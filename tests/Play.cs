@@ -37,6 +37,15 @@ static class Play
 		Engine.Run(Program.SettleSeconds);
 	}
 
+	/// <summary>A new run that starts the quiz at the question given, and its screen.</summary>
+	public static string Game(string quiz, int question = 1)
+	{
+		Start();
+		Do("Start");
+		QuestionAndAnswersManager.queNo = question;
+		return Do(quiz);
+	}
+
 	/// <summary>Runs a command and returns the screen that follows it.</summary>
 	public static string Do(string command)
 	{

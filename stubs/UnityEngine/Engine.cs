@@ -20,6 +20,8 @@ namespace UnityEngine
 		internal static bool escape, tap, reload;
 		static Action build;
 		static List<Routine> routines = new List<Routine>();
+		/// <summary>The engine finds a script's methods by name, private ones included.</summary>
+		internal const BindingFlags ScriptMethods = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
 		class Routine
 		{
@@ -102,7 +104,7 @@ namespace UnityEngine
 
 		internal static void Call(MonoBehaviour mb, string method)
 		{
-			MethodInfo m = mb.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+			MethodInfo m = mb.GetType().GetMethod(method, ScriptMethods, Type.EmptyTypes);
 			if (m != null && (method == "Awake" || mb.gameObject.activeInHierarchy))
 				Guard(() => m.Invoke(mb, null));
 		}

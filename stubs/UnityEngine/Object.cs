@@ -120,7 +120,7 @@ namespace UnityEngine
 
 		public void StartCoroutine(string methodName)
 		{
-			StartCoroutine((IEnumerator)GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(this, null));
+			StartCoroutine((IEnumerator)GetType().GetMethod(methodName, Engine.ScriptMethods).Invoke(this, null));
 		}
 
 		public static void print(object message)
