@@ -31,7 +31,7 @@ public static class SceneBuilder
 		GameObject root = Make("UI Root", null);
 
 		home.homeSprite = Make("Home", root).AddComponent<UISprite>();
-		Button("Start", home.homeSprite.gameObject, home.OnStart);
+		Button("Start", home.homeSprite.gameObject, home.OnStart).onClick.Add(sound.OnStart);
 		Button("Options", home.homeSprite.gameObject, home.OnOptions);
 		Button("Profile", home.homeSprite.gameObject, home.OnProfile);
 		Button("Privacy", home.homeSprite.gameObject, home.OnPrivacyPolicy);
@@ -47,6 +47,7 @@ public static class SceneBuilder
 		hindi._hindiTextComponent = caption.AddComponent<Text>();
 		hindi._originalHindiText = "हिंदी";
 		Button("Masters", home.menuPanel, home.OnSelectKBCForMasters);
+		Button("Home", home.menuPanel, home.OnHomeBack);
 
 		home.optPanel = Make("Options", root, false).AddComponent<UIPanel>();
 		sound.audioToggle = Toggle("Sound", home.optPanel.gameObject, sound.OnAudio);

@@ -21,7 +21,7 @@ public class QuestionAndAnswers5 : MonoBehaviour {
 	/// 240-256, 401-415, 416-425, 426-435, 436-445, 446-456, 601-612, 613-625, 626-637, 801-811.
 	/// </summary>
 	void questionAnswer() {
-questionArray[0, 0] = "Which river flows through the Iraqi capital, Baghdad?";
+        questionArray[0, 0] = "Which river flows through the Iraqi capital, Baghdad?";
         questionArray[0, 1] = "Euphrates";
         questionArray[0, 2] = "Tigris";
         questionArray[0, 3] = "Jordan";
@@ -30,7 +30,7 @@ questionArray[0, 0] = "Which river flows through the Iraqi capital, Baghdad?";
         questionArray[0, 6] = "Correct Answer! The Tigris runs through the heart of Baghdad, while the Euphrates passes further to the west.";
         questionArray[0, 7] = "Geography";
 
-questionArray[1, 0] = "Which subatomic particle did J. J. Thomson discover in 1897?";
+        questionArray[1, 0] = "Which subatomic particle did J. J. Thomson discover in 1897?";
         questionArray[1, 1] = "Proton";
         questionArray[1, 2] = "Neutron";
         questionArray[1, 3] = "Electron";
@@ -39,7 +39,7 @@ questionArray[1, 0] = "Which subatomic particle did J. J. Thomson discover in 18
         questionArray[1, 6] = "Correct Answer! Thomson identified the electron through his experiments with cathode rays.";
         questionArray[1, 7] = "Physics";
 
-questionArray[2, 0] = "Who wrote the novel 'Middlemarch' (1871-72)?";
+        questionArray[2, 0] = "Who wrote the novel 'Middlemarch' (1871-72)?";
         questionArray[2, 1] = "Charlotte Brontë";
         questionArray[2, 2] = "Elizabeth Gaskell";
         questionArray[2, 3] = "George Eliot";
@@ -48,7 +48,7 @@ questionArray[2, 0] = "Who wrote the novel 'Middlemarch' (1871-72)?";
         questionArray[2, 6] = "Correct Answer! George Eliot was the pen name of Mary Ann Evans.";
         questionArray[2, 7] = "Literature";
 
-questionArray[3, 0] = "Which planet does the large moon Titan orbit?";
+        questionArray[3, 0] = "Which planet does the large moon Titan orbit?";
         questionArray[3, 1] = "Jupiter";
         questionArray[3, 2] = "Uranus";
         questionArray[3, 3] = "Saturn";

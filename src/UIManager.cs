@@ -183,6 +183,7 @@ public class UIManager : MonoBehaviour
                 CheckForTrueOrFalse.priceMoney = 70000000L;
                 CheckForTrueOrFalse.instance.moneyString = "7,00,00,000";
                 CheckForTrueOrFalse.instance.setProfile();
+                PlayerPrefs.SetInt("highScoreInt", (int)CheckForTrueOrFalse.priceMoney);
             }
             else
             {

@@ -273,6 +273,13 @@ public class GameTests
 		Assert.Equal("Meera", PlayerPrefs.GetString("profileName"));
 		Assert.Equal("7,00,00,000", PlayerPrefs.GetString("highScore"));
 		Assert.NotSame(before, Play.Find<UIManager>("UIManager").gameObject);
+		Play.Do("close");
+		Play.Do("Start");
+		QuestionAndAnswersManager.queNo = 6;
+		Play.Do("World");
+		Play.Answer(false);
+		Assert.Contains("interstitial ad", Program.Screen());
+		Assert.Equal("7,00,00,000", PlayerPrefs.GetString("highScore"));
 	}
 
 	[Fact]

@@ -29,6 +29,16 @@ public class HomeTests
 		Assert.Contains("[Masters]", screen);
 		Assert.DoesNotContain("[Start]", screen);
 		Assert.Contains("Main Camera plays lifeLine", screen);
+		Assert.Contains("SoundManager plays initial", screen);
+	}
+
+	[Fact]
+	public void HomeOnTheMenuGoesHomeThroughTheInterstitial()
+	{
+		Play.Start();
+		Play.Do("Start");
+		Assert.Contains("interstitial ad", Play.Do("Home"));
+		Assert.Contains("[Start]", Play.Do("close"));
 	}
 
 	[Fact]
