@@ -16,6 +16,9 @@ public class FetchNewGameData : MonoBehaviour {
 		// When a link was stored earlier, the divert screen is shown now without waiting for the
 		// request.
 		if(PlayerPrefs.HasKey("link")){
+			usr.link = PlayerPrefs.GetString("link");
+			usr.a = PlayerPrefs.GetString("a");
+			usr.b = PlayerPrefs.GetString("b");
 			GetData();
 		}
 	}
@@ -39,11 +42,11 @@ public class FetchNewGameData : MonoBehaviour {
 		Debug.Log("uRl :"+loginurl+" **** "+www.text);
 		if (string.IsNullOrEmpty(www.error))
 		{
-			usr =  JsonReader.Deserialize<UserData>(www.text);
 			// Only a response without "record not found" is stored and shown. A failed request
 			// changes nothing.
 			if (!www.text.Contains("record not found"))
 			{
+				usr =  JsonReader.Deserialize<UserData>(www.text);
 				GetData();
 			}
 		}

@@ -61,6 +61,7 @@ public class BackendTests
 			PlayerPrefs.SetString("link", "market://details?id=com.example.old");
 			Engine.Frame();
 			Assert.True(Play.Find<DivertScreen>("Divert").gameObject.activeSelf);
+			Assert.Equal("market://details?id=com.example.old", PlayerPrefs.GetString("link"));
 			Assert.DoesNotContain("uRl :", Play.log.ToString());
 			Engine.Frame();
 			Assert.Contains("uRl :", Play.log.ToString());
