@@ -1333,18 +1333,16 @@ public class QuestionAndAnswers : MonoBehaviour {
 
         questionArray[425, 7] = "Animals";      //Category;
 
-        // Row 608 is also written earlier in this method. Only this later block survives, because
-        // it runs after the first.
-        questionArray[608, 0] = "What are egg laying animals known as?";  //question
-        questionArray[608, 1] = "Oviparous";   // option 1
-        questionArray[608, 2] = "Herbivorous";     // option 2
-        questionArray[608, 3] = "Carnivorous"; // option 3
-        questionArray[608, 4] = "Reptiles";  // option 4
+        questionArray[448, 0] = "What are egg laying animals known as?";  //question
+        questionArray[448, 1] = "Oviparous";   // option 1
+        questionArray[448, 2] = "Herbivorous";     // option 2
+        questionArray[448, 3] = "Carnivorous"; // option 3
+        questionArray[448, 4] = "Reptiles";  // option 4
 
-        questionArray[608, 5] = "Oviparous";              //correct answer
-        questionArray[608, 6] = "Correct Answer";      //comment on answer;
+        questionArray[448, 5] = "Oviparous";              //correct answer
+        questionArray[448, 6] = "Correct Answer";      //comment on answer;
 
-        questionArray[608, 7] = "Animals";      //Category;
+        questionArray[448, 7] = "Animals";      //Category;
 
 
         questionArray[609, 0] = "What is the study of bird eggs called?";  //question

@@ -29,7 +29,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 	void Awake (){
 		instance = this;
 		// The table is 2650 rows by 8 columns. Only indices up to 811 are written below, and not
-		// all of those, so most rows stay null in every column. For example, row 70 and row 1000
+		// all of those, so most rows stay null in every column. For example, row 453 and row 1000
 		// both read back as null. Anything that picks a row by index can land on an empty one. The
 		// second dimension must match the eight-column layout; writing to a column 8 would throw
 		// IndexOutOfRangeException.
@@ -50,9 +50,8 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 	/// Each question is written as eight assignments to one row. The blocks are not in index order;
 	/// row 201 comes before row 0. That does no harm, because each assignment names its own row.
 	/// Order matters only when a row is written twice, because the later block then overwrites all
-	/// eight cells. Rows 65, 608 and 810 are each written twice. The indices in use fall in 0 to
-	/// 87, 201 to 256, 401 to 456, 601 to 639 and 801 to 811. Some rows inside those ranges are
-	/// never written: 70, 448, 453, 631 and 807.
+	/// eight cells. The indices in use fall in 0 to 87, 201 to 256, 401 to 456, 601 to 639 and
+	/// 801 to 811. Some rows inside those ranges are never written: 453 and 631.
 	/// </summary>
 	void questionAnswer (){
 		// hindi questions -----
@@ -466,7 +465,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [215,2] = "सीतार";
 		questionArray [215,3] = "वायोलीन";
 		questionArray [215,4] = "तबला";
-		questionArray [215,5] = "बाँसुरी";
+		questionArray [215,5] = "वायोलीन";
 		questionArray [215,6] = "सही जवाब";
 		questionArray [215,7] = "भारत";
 
@@ -635,8 +634,6 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [27,6] = "सही जवाब यह सरहद पर से कही लोग भारत से पाकीस्तान जाते है और वह से भारत आते है तकरबंद रोज़। हररोज़ वहाँ पर शाम को ध्वज उतरतने के समय पर सरहद के दोनो तरफ़ कई लोग आकर वो प्रक्रीया देखते है।.";
 		questionArray [27,7] = "भारत";
 
-		// Row 608 is assigned again in the animals group further down. That later block replaces
-		// all eight cells, so this entry is gone by the time Awake returns.
 		questionArray [608,0] = "तामील भाषा इनमे से कोनसे देश की राष्ट्रभाषा है?";
 		questionArray [608,1] = "इंडोनेशीया";
 		questionArray [608,2] = "मलेशीया";
@@ -1037,16 +1034,14 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [425,6] = "सही जवाब";
 		questionArray [425,7] = "प्राणी";
 
-		// This is the second write to row 608. This animal question is what the row holds after
-		// questionAnswer finishes.
-		questionArray [608,0] = "अंडे देने वाले प्राणी को क्या कहेते है?";
-		questionArray [608,1] = "ओवीपरस (Oviparous)";
-		questionArray [608,2] = "अर्बीवरॉस (Herbivorous)";
-		questionArray [608,3] = "कार्नीवरस (Carnivorous)";
-		questionArray [608,4] = "रेप्टीलेस (Reptiles)";
-		questionArray [608,5] = "ओवीपरस (Oviparous)";
-		questionArray [608,6] = "सही जवाब";
-		questionArray [608,7] = "प्राणी";
+		questionArray [448,0] = "अंडे देने वाले प्राणी को क्या कहेते है?";
+		questionArray [448,1] = "ओवीपरस (Oviparous)";
+		questionArray [448,2] = "अर्बीवरॉस (Herbivorous)";
+		questionArray [448,3] = "कार्नीवरस (Carnivorous)";
+		questionArray [448,4] = "रेप्टीलेस (Reptiles)";
+		questionArray [448,5] = "ओवीपरस (Oviparous)";
+		questionArray [448,6] = "सही जवाब";
+		questionArray [448,7] = "प्राणी";
 
 		questionArray [609,0] = "पंछी के अंड़ो के अभ्यास को क्या कहेते है?";
 		questionArray [609,1] = "प्राणी वीज्ञान (Zoology)";
@@ -1519,8 +1514,6 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [64,6] = "सही जवाब यह एक चीप है जो ३D गणना के उपयोग के लीए है.";
 		questionArray [64,7] = "कम्प्युटर";
 
-		// Row 65 is written again in the cricket group below, so this computer question does not
-		// survive. Its category text is replaced along with the rest.
 		questionArray [65,0] = "NIC क्या है?";
 		questionArray [65,1] = "नेटवेर इंटरानेट कंट्रोलर";
 		questionArray [65,2] = "नो इंटर्नेट कनेक्शन";
@@ -1548,8 +1541,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [235,4] = "ओवल";
 		questionArray [235,5] = "हीडींग्लेय";
 		questionArray [235,6] = "सही जवाब भारत १३-७-१९७४ के दीन भारत यह मेच ४ वीकेट से हार गया था. ब्रीजेश पटेल (८२) ने सर्वाधीक रन बनाए थे.";
-		// Every row in this group carries the cricket category, including the row 65 entry that
-		// replaces the computer question.
+		// Every row in this group carries the cricket category, including row 70.
 		questionArray [235,7] = "क्रीकेट";
 
 		questionArray [236,0] = "भारत का पहेला वन डे मेच में कप्तान कौन था?";
@@ -1597,16 +1589,14 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [622,6] = "सही जवाब";
 		questionArray [622,7] = "क्रीकेट";
 
-		// This is the second write to row 65. The cricket question and its category are what
-		// remain in that row.
-		questionArray [65,0] = "एक ही टेस्ट इनींग में सबसे ज़्यादा रन कीस प्लेअर ने बनाए है?";
-		questionArray [65,1] = "ग्राहम कोच";
-		questionArray [65,2] = "मैथ्यु हेडन";
-		questionArray [65,3] = "ब्राइयन लारा";
-		questionArray [65,4] = "सचीन तेंदुलकर";
-		questionArray [65,5] = "ब्राइयन लारा";
-		questionArray [65,6] = "सही जवाब";
-		questionArray [65,7] = "क्रीकेट";
+		questionArray [70,0] = "एक ही टेस्ट इनींग में सबसे ज़्यादा रन कीस प्लेअर ने बनाए है?";
+		questionArray [70,1] = "ग्राहम कोच";
+		questionArray [70,2] = "मैथ्यु हेडन";
+		questionArray [70,3] = "ब्राइयन लारा";
+		questionArray [70,4] = "सचीन तेंदुलकर";
+		questionArray [70,5] = "ब्राइयन लारा";
+		questionArray [70,6] = "सही जवाब";
+		questionArray [70,7] = "क्रीकेट";
 
 		questionArray [437,0] = "१९९९ में कौन क्रीकेट वीश्व कप जीता था?";
 		questionArray [437,1] = "ऑस्ट्रेल्या";
@@ -2017,7 +2007,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [808,5] = "जर्मनी";
 		questionArray [808,6] = "सही जवाब ऐल्बर्ट का जनम १४ मार्च १८७९ को हुआ था। ";
 		// Person rows use this category. The row 810 entry in this group carries the film category
-		// instead, and is replaced later anyway.
+		// instead.
 		questionArray [808,7] = "व्यक्ती-वीशेष";
 
 		questionArray [809,0] = "राष्ट्रपती बनने से पहेले अब्राहम लींकन क्या नोकरी करते थे?";
@@ -2038,8 +2028,6 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [247,6] = "सही जवाब उसके ५६वे जन्मदीन के १० दीन के बाद ये घटना घटी.";
 		questionArray [247,7] = "व्यक्ती-वीशेष";
 
-		// Row 810 is written again in the world group. That block replaces this entry, including
-		// its film category.
 		questionArray [810,0] = "कीन कलाकार को पहेला प्रतीष्ठीत दादा साहेब फाल्के पुरस्कार मीला था?";
 		questionArray [810,1] = "सोहराब मोदी";
 		questionArray [810,2] = "दीलीप कुमार";
@@ -2319,7 +2307,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [634,4] = "1942";
 		questionArray [634,5] = "1932";
 		questionArray [634,6] = "सही जवाब १९२२ में आरब बहुमती वाली सरकार बनाई गई पर फीर्भी १९३२ तक इराक़ ब्रीटीश लीग का हीस्सा बना रहा। इराक़ के लीए पुर्ण आज़ादी १९३२ में आइ। ";
-		// The world category also appears on rows 256 and 810 further down.
+		// The world category also appears on rows 256 and 807 further down.
 		questionArray [634,7] = "वीश्व";
 
 		questionArray [635,0] = "कृत्रीम कामदार के लीए रोबोट शब्द कीसने नीकाला था?";
@@ -2327,7 +2315,7 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [635,2] = "कारल कापेक";
 		questionArray [635,3] = "डेनीयल डेफ़ो";
 		questionArray [635,4] = "रड्यॉर्ड कीप्लींग";
-		questionArray [635,5] = "डेनीयल डेफ़ो";
+		questionArray [635,5] = "कारल कापेक";
 		questionArray [635,6] = "सही जवाब";
 		questionArray [635,7] = "वीश्व";
 
@@ -2349,16 +2337,14 @@ public class QuestionAndAnswers2 : MonoBehaviour {
 		questionArray [256,6] = "सही जवाब";
 		questionArray [256,7] = "वीश्व";
 
-		// This is the second write to row 810. This world question is what the row holds once
-		// questionAnswer returns.
-		questionArray [810,0] = "वीश्व का शुगर बोल कोनसा देश हे?";
-		questionArray [810,1] = "क्युबा";
-		questionArray [810,2] = "भारत";
-		questionArray [810,3] = "नॉर्वे";
-		questionArray [810,4] = "नेपाल";
-		questionArray [810,5] = "क्युबा";
-		questionArray [810,6] = "सही जवाब";
-		questionArray [810,7] = "वीश्व";
+		questionArray [807,0] = "वीश्व का शुगर बोल कोनसा देश हे?";
+		questionArray [807,1] = "क्युबा";
+		questionArray [807,2] = "भारत";
+		questionArray [807,3] = "नॉर्वे";
+		questionArray [807,4] = "नेपाल";
+		questionArray [807,5] = "क्युबा";
+		questionArray [807,6] = "सही जवाब";
+		questionArray [807,7] = "वीश्व";
 
 		questionArray [811,0] = "शार्क का सचीवालय कहा पे है?";
 		questionArray [811,1] = "कोलम्बो";

@@ -1480,8 +1480,6 @@ public class QuestionAndAnswers3 : MonoBehaviour {
 		questionArray[64, 6] = "Correct Answer Android is very successful mobile operating system, now a days world's largest poplulation use android in their mobile phones. It is developed by Google.";
 		questionArray[64, 7] = "Computer";
 
-		// Row 65 is written again further down with all eight columns. That later entry is the one
-		// left in the array.
 		questionArray[65, 0] = "Internet's biggest search engine?";
 		questionArray[65, 1] = "Yahoo Search";
 		questionArray[65, 2] = "Google Search";
@@ -1554,15 +1552,14 @@ public class QuestionAndAnswers3 : MonoBehaviour {
 		questionArray[622, 6] = "Correct Answer";
 		questionArray[622, 7] = "Cricket";
 
-		// Second write to row 65, which fully replaces the earlier entry for that index.
-		questionArray[65, 0] = "Which Indian thing is included in 7 wonders of the world?";
-		questionArray[65, 1] = "Red Fort";
-		questionArray[65, 2] = "Sidi Saiyad ni Jali";
-		questionArray[65, 3] = "Balaji Temple";
-		questionArray[65, 4] = "Taj Mahal";
-		questionArray[65, 5] = "Taj Mahal";
-		questionArray[65, 6] = "Correct Answer";
-		questionArray[65, 7] = "Cricket";
+		questionArray[78, 0] = "Which Indian thing is included in 7 wonders of the world?";
+		questionArray[78, 1] = "Red Fort";
+		questionArray[78, 2] = "Sidi Saiyad ni Jali";
+		questionArray[78, 3] = "Balaji Temple";
+		questionArray[78, 4] = "Taj Mahal";
+		questionArray[78, 5] = "Taj Mahal";
+		questionArray[78, 6] = "Correct Answer";
+		questionArray[78, 7] = "Cricket";
 
 		questionArray[437, 0] = "Who won the first ever t20 worldcup?";
 		questionArray[437, 1] = "Pakistan";
@@ -2005,8 +2002,6 @@ public class QuestionAndAnswers3 : MonoBehaviour {
 		questionArray[247, 6] = "Correct Answer";
 		questionArray[247, 7] = "Personalities";
 
-        // Row 810 is also assigned later in this method. Only the last of the two entries remains
-        // in the array.
         questionArray[810, 0] = "Country that was called as Land of Rising Sun";
 		questionArray[810, 1] = "India";
 		questionArray[810, 2] = "China";
@@ -2298,16 +2293,14 @@ public class QuestionAndAnswers3 : MonoBehaviour {
 		questionArray[256, 7] = "World";
 		
 		
-		// Second write to row 810. All eight columns are set, so the earlier entry at this index
-		// is fully overwritten.
-		questionArray[810, 0] = "Easter falls on which day?";
-		questionArray[810, 1] = "Monday";
-		questionArray[810, 2] = "Friday";
-		questionArray[810, 3] = "Sunday";
-		questionArray[810, 4] = "Tuesday";
-		questionArray[810, 5] = "Sunday";
-		questionArray[810, 6] = "Correct Answer";
-		questionArray[810, 7] = "World";
+		questionArray[80, 0] = "Easter falls on which day?";
+		questionArray[80, 1] = "Monday";
+		questionArray[80, 2] = "Friday";
+		questionArray[80, 3] = "Sunday";
+		questionArray[80, 4] = "Tuesday";
+		questionArray[80, 5] = "Sunday";
+		questionArray[80, 6] = "Correct Answer";
+		questionArray[80, 7] = "World";
 		
 		questionArray[811, 0] = "Which bad habit can cause to cancer?";
 		questionArray[811, 1] = "Smoking";

@@ -614,7 +614,7 @@ public class QuestionAndAnswers4 : MonoBehaviour
         questionArray[23, 2] = "टेंज़िंग नोर्गे";  //Ans option2
         questionArray[23, 3] = "राकेश शर्मा";  //Ans option3
         questionArray[23, 4] = "संजय थापर";  //Ans option4 
-        questionArray[23, 5] = "संतोष जॉर्ज";  //Correct Answer
+        questionArray[23, 5] = "राकेश शर्मा";  //Correct Answer
         questionArray[23, 6] = "सही जवाब";  //Explanation
         questionArray[23, 7] = "भारत";  //Heading
 

@@ -31,6 +31,16 @@ public class BankTests
 	}
 
 	[Fact]
+	public void TheHindiBanksKeyTheRightOption()
+	{
+		Play.Launch();
+		string[,] world = QuestionAndAnswers2.instance.questionArray, world2 = QuestionAndAnswers4.instance.questionArray;
+		Assert.Equal(world[635, 2], world[635, 5]);
+		Assert.Equal(world[215, 3], world[215, 5]);
+		Assert.Equal(world2[23, 3], world2[23, 5]);
+	}
+
+	[Fact]
 	public void TheMastersBankFillsEveryRowThatLoadTheGunReadsAndNoOther()
 	{
 		Play.Launch();
