@@ -65,8 +65,8 @@ public static class Program
 	public static string Screen()
 	{
 		StringBuilder screen = new StringBuilder("----\n");
-		if (BannerClient.onScreen != null)
-			screen.AppendLine("banner ad " + BannerClient.onScreen);
+		foreach (BannerClient banner in BannerClient.onScreen)
+			screen.AppendLine("banner ad " + banner.adUnitId);
 		List<MonoBehaviour> clickable = Clickable();
 		foreach (GameObject go in ShownObjects())
 		{

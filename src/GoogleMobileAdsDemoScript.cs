@@ -57,6 +57,12 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour
 
 	void Update(){
 	}
+
+	// A scene reload destroys this script; its banner goes with it.
+	void OnDestroy(){
+		if (bannerView != null)
+			bannerView.Destroy ();
+	}
 	
 	/// <summary>
 	/// Called from Start and from QuestionAndAnswersManager.reloadBanner, so a unit switched in
@@ -71,12 +77,15 @@ public class GoogleMobileAdsDemoScript : MonoBehaviour
 		} else {
 			adUnitId = "BANNER_AD_UNIT_ID_B";
 		}
+		if (bannerView != null)
+			bannerView.Destroy ();
 		bannerView = new BannerView(adUnitId,AdSize.SmartBanner, AdPosition.Top);
 		// Called when an ad request has successfully loaded.
 		bannerView.OnAdLoaded += HandleAdLoaded;
 		// Called when an ad request failed to load.
 		bannerView.OnAdFailedToLoad += HandleAdFailedToLoad;
-		bannerView.OnAdLoaded += HandleAdOpened;
+		// Called when an ad is clicked.
+		bannerView.OnAdOpening += HandleAdOpened;
 		// Called when the user returned from the app after an ad click.
 		bannerView.OnAdClosed += HandleAdClosed;
 		// Called when the ad click caused the user to leave the application.

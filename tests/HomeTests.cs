@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using GoogleMobileAds.Api;
+using GoogleMobileAds.Common;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -107,6 +108,7 @@ public class HomeTests
 		Assert.DoesNotContain("interstitial", screen);
 		Assert.NotSame(before, Play.Find<HomeScreenUI>("HomeScreenUI").gameObject);
 		Assert.Contains("[Profile]", screen);
+		Assert.Single(BannerClient.onScreen);
 	}
 
 	[Fact]
@@ -118,6 +120,7 @@ public class HomeTests
 		Assert.False(Play.Find<UIPanel>("Profile").gameObject.activeSelf);
 		Assert.DoesNotContain("Score", screen);
 		Assert.Contains("banner ad BANNER_AD_UNIT_ID_B", screen);
+		Assert.Single(BannerClient.onScreen);
 	}
 
 	[Fact]

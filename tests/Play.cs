@@ -23,7 +23,7 @@ static class Play
 		UIManager.is5050Used = UIManager.isAudUsed = UIManager.isPhoneUsed = UIManager.isChangeQueUsed = false;
 		CheckForTrueOrFalse.priceMoney = 0;
 		InterstitialAd.open = null;
-		BannerClient.onScreen = null;
+		BannerClient.onScreen.Clear();
 		AudioListener.volume = 1f;
 		Environment.SetEnvironmentVariable("WWW_BASE_URL", backend ?? "http://127.0.0.1:" + FreePort());
 		log = new StringWriter();

@@ -1,6 +1,7 @@
 // Stand-in for Google's mobile ads plug-in and its ad service, which can't be had here: every
 // load fills at once with a blank ad of that unit, and nothing goes over the network.
 using System;
+using System.Collections.Generic;
 using GoogleMobileAds.Common;
 
 namespace GoogleMobileAds.Api
@@ -42,6 +43,7 @@ namespace GoogleMobileAds.Api
 
 		public event EventHandler<EventArgs> OnAdLoaded;
 		public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
+		public event EventHandler<EventArgs> OnAdOpening;
 		public event EventHandler<EventArgs> OnAdClosed;
 		public event EventHandler<EventArgs> OnAdLeavingApplication;
 
@@ -50,6 +52,7 @@ namespace GoogleMobileAds.Api
 			client.CreateBannerView(adUnitId, adSize, position);
 			client.OnAdLoaded += (sender, args) => OnAdLoaded?.Invoke(this, args);
 			client.OnAdFailedToLoad += (sender, args) => OnAdFailedToLoad?.Invoke(this, args);
+			client.OnAdOpening += (sender, args) => OnAdOpening?.Invoke(this, args);
 			client.OnAdClosed += (sender, args) => OnAdClosed?.Invoke(this, args);
 			client.OnAdLeavingApplication += (sender, args) => OnAdLeavingApplication?.Invoke(this, args);
 		}
@@ -62,6 +65,11 @@ namespace GoogleMobileAds.Api
 		public void Show()
 		{
 			client.ShowBannerView();
+		}
+
+		public void Destroy()
+		{
+			client.DestroyBannerView();
 		}
 	}
 
@@ -148,9 +156,9 @@ namespace GoogleMobileAds.Common
 	/// <summary>The banner's platform client: a blank banner of the unit, put on screen by Show.</summary>
 	public class BannerClient : IBannerClient
 	{
-		/// <summary>The unit id of the banner on screen.</summary>
-		public static string onScreen;
-		string adUnitId;
+		/// <summary>The banners on screen, each until it is hidden or destroyed.</summary>
+		public static List<BannerClient> onScreen = new List<BannerClient>();
+		public string adUnitId;
 
 		public event EventHandler<EventArgs> OnAdLoaded;
 		public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
@@ -170,12 +178,13 @@ namespace GoogleMobileAds.Common
 
 		public void ShowBannerView()
 		{
-			onScreen = adUnitId;
+			if (!onScreen.Contains(this))
+				onScreen.Add(this);
 		}
 
 		public void HideBannerView()
 		{
-			onScreen = null;
+			onScreen.Remove(this);
 		}
 
 		public void DestroyBannerView()

@@ -82,6 +82,8 @@ namespace UnityEngine
 				reload = false;
 				foreach (GameObject go in objects.Where(o => !o.Kept).ToList())
 				{
+					foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>())
+						Call(mb, "OnDestroy");
 					go.destroyed = true;
 					objects.Remove(go);
 				}
