@@ -6,7 +6,10 @@ public class AudioManager : MonoBehaviour {
 
 	// Use this for initialization
 	void Awake () {
-		// The latest Awake owns the static; the object survives scene loads.
+		// The latest Awake owns the static; the object survives scene loads, and the one that a
+		// reload brings replaces it.
+		if (instance != null)
+			Destroy (instance.gameObject);
 		instance = this;
 		DontDestroyOnLoad (this.gameObject);
 	}

@@ -123,8 +123,9 @@ public class CheckForTrueOrFalse : MonoBehaviour {
 
 		// Question 4 or below reaches no safe level, so zero is shown.
 		if(QuestionAndAnswersManager.queNo <= 4){
-			SoundManager.instance.OnLose ();
 		    UIManager.instance.victoryPriceSprite.text = "₹ 0";
+			moneyString = "0";
+			priceMoney = 0;
 	}
 		// A Quiz preference of 2 selects the Hindi message.
 		if(PlayerPrefs.GetInt("Quiz") != 2)

@@ -66,17 +66,17 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 	void Replace_Symbols(){
 		if (modified_substring != string.Empty) {
 
-			modified_substring = modified_substring.Replace ("/क़/g", "क़");
-			modified_substring = modified_substring.Replace ("/ख़\u200C/g", "ख़");
-			modified_substring = modified_substring.Replace ("/ग़/g", "ग़");
-			modified_substring = modified_substring.Replace ("/ज़्/g", "ज़्");
-			modified_substring = modified_substring.Replace ("/ज़/g", "ज़");
-			modified_substring = modified_substring.Replace ("/ड़/g", "ड़");
-			modified_substring = modified_substring.Replace ("/ढ़/g", "ढ़");
-			modified_substring = modified_substring.Replace ("/ऩ/g", "ऩ");
-			modified_substring = modified_substring.Replace ("/फ़/g", "फ़");
-			modified_substring = modified_substring.Replace ("/य़/g", "य़");
-			modified_substring = modified_substring.Replace ("/ऱ/g", "ऱ");
+			modified_substring = modified_substring.Replace ("\u0958", "क़");
+			modified_substring = modified_substring.Replace ("\u0959", "ख़");
+			modified_substring = modified_substring.Replace ("\u095A", "ग़");
+			modified_substring = modified_substring.Replace ("\u095B\u094D", "ज़्");
+			modified_substring = modified_substring.Replace ("\u095B", "ज़");
+			modified_substring = modified_substring.Replace ("\u095C", "ड़");
+			modified_substring = modified_substring.Replace ("\u095D", "ढ़");
+			modified_substring = modified_substring.Replace ("\u0928\u093C", "ऩ");
+			modified_substring = modified_substring.Replace ("\u095E", "फ़");
+			modified_substring = modified_substring.Replace ("\u095F", "य़");
+			modified_substring = modified_substring.Replace ("\u0930\u093C", "ऱ");
 			
 
 			

@@ -65,9 +65,7 @@ public class UIManager : MonoBehaviour
 
     private void Update()
     {
-        // GetKey is true on every frame the key is held, so this block and the one below run each
-        // frame while Escape is down.
-        if (Input.GetKey(KeyCode.Escape) && !HomeScreenUI.instance.homeSprite.gameObject.activeSelf)
+        if (Input.GetKeyDown(KeyCode.Escape) && !HomeScreenUI.instance.homeSprite.gameObject.activeSelf)
         {
             requestNo = 15;
             requestString.text = "Are you sure ? you want to leave the game ?";
@@ -75,7 +73,7 @@ public class UIManager : MonoBehaviour
             SoundManager.instance.OnDialogueBox();
         }
 
-        if (HomeScreenUI.instance.profilePanel.gameObject.activeSelf && Input.GetKey(KeyCode.Escape))
+        if (HomeScreenUI.instance.profilePanel.gameObject.activeSelf && Input.GetKeyDown(KeyCode.Escape))
         {
             questionAndAnswerManager.GetComponent<QuestionAndAnswersManager>().reloadBanner();
             HomeScreenUI.instance.profilePanel.gameObject.SetActive(false);

@@ -81,13 +81,20 @@ namespace UnityEngine
 			{
 				reload = false;
 				foreach (GameObject go in objects.Where(o => !o.Kept).ToList())
-				{
-					foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>())
-						Call(mb, "OnDestroy");
-					go.destroyed = true;
-					objects.Remove(go);
-				}
+					Destroy(go);
 				Load();
+			}
+		}
+
+		/// <summary>The object and all below it leave the scene; their scripts' OnDestroy runs first.</summary>
+		internal static void Destroy(GameObject target)
+		{
+			foreach (GameObject go in objects.Where(o => o.IsUnder(target.transform)).ToList())
+			{
+				foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>())
+					Call(mb, "OnDestroy");
+				go.destroyed = true;
+				objects.Remove(go);
 			}
 		}
 

@@ -14,6 +14,11 @@ namespace UnityEngine
 		{
 			((GameObject)target).kept = true;
 		}
+
+		public static void Destroy(Object target)
+		{
+			Engine.Destroy((GameObject)target);
+		}
 	}
 
 	public class GameObject : Object
@@ -72,7 +77,7 @@ namespace UnityEngine
 			}
 		}
 
-		bool IsUnder(Transform t)
+		internal bool IsUnder(Transform t)
 		{
 			return transform == t || (transform.parent != null && transform.parent.gameObject.IsUnder(t));
 		}

@@ -132,7 +132,8 @@ namespace UnityEngine
 	/// <summary>What the host reports for the current frame.</summary>
 	public static class Input
 	{
-		public static bool GetKey(KeyCode key)
+		/// <summary>The host holds a key for one frame, the frame that it goes down.</summary>
+		public static bool GetKeyDown(KeyCode key)
 		{
 			return Engine.escape;
 		}
