@@ -81,21 +81,25 @@ namespace UnityEngine
 			{
 				reload = false;
 				foreach (GameObject go in objects.Where(o => !o.Kept).ToList())
-					Destroy(go);
+					Remove(go);
 				Load();
 			}
 		}
 
-		/// <summary>The object and all below it leave the scene; their scripts' OnDestroy runs first.</summary>
+		/// <summary>The object and all below it leave the scene.</summary>
 		internal static void Destroy(GameObject target)
 		{
 			foreach (GameObject go in objects.Where(o => o.IsUnder(target.transform)).ToList())
-			{
-				foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>())
-					Call(mb, "OnDestroy");
-				go.destroyed = true;
-				objects.Remove(go);
-			}
+				Remove(go);
+		}
+
+		/// <summary>One object leaves the scene; its scripts' OnDestroy runs first.</summary>
+		static void Remove(GameObject go)
+		{
+			foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>())
+				Call(mb, "OnDestroy");
+			go.destroyed = true;
+			objects.Remove(go);
 		}
 
 		/// <summary>Lets that much game time pass in frames.</summary>
