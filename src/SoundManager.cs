@@ -66,47 +66,47 @@ public class SoundManager : MonoBehaviour
 	}
 	public void OnStart()
 	{
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = initialClip;
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+		gameObject.GetComponent<AudioSource>().clip = initialClip;
+		gameObject.GetComponent<AudioSource>().Play();
 	}
 	public void onStartGame()
 	{
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = gamePlayClip;
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+		gameObject.GetComponent<AudioSource>().clip = gamePlayClip;
+		gameObject.GetComponent<AudioSource>().Play();
 	}
 	public void OnVictory()
 	{
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = victoryClip;
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().Play();
+		gameObject.GetComponent<AudioSource>().clip = victoryClip;
+		gameObject.GetComponent<AudioSource>().Play();
 	}
 	public void OnClick()
 	{
 		// Effects share the camera's source, so starting one cuts off any effect still playing but
 		// leaves the music running.
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().clip = clickClip;
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().Play ();
+		cam.GetComponent<AudioSource> ().clip = clickClip;
+		cam.GetComponent<AudioSource> ().Play ();
 	}
 	public void OnTrueAnswer()
 	{
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().clip = trueAnswerClip;
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().Play ();
+		cam.GetComponent<AudioSource> ().clip = trueAnswerClip;
+		cam.GetComponent<AudioSource> ().Play ();
 	}
 	public void OnDialogueBox()
 	{
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().clip = dialogueBox;
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().Play ();
+		cam.GetComponent<AudioSource> ().clip = dialogueBox;
+		cam.GetComponent<AudioSource> ().Play ();
 	}
 	public void OnLifeLine()
 	{
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().clip = lifeLineClip;
-		cam.GetComponent<AudioSource> ().GetComponent<AudioSource> ().Play ();
+		cam.GetComponent<AudioSource> ().clip = lifeLineClip;
+		cam.GetComponent<AudioSource> ().Play ();
 	}
 	public void OnLose()
 	{
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().clip = loseClip;
+		gameObject.GetComponent<AudioSource>().clip = loseClip;
 		// PlayOneShot plays on top of the assigned clip, so any music already playing keeps
 		// running with it.
-		gameObject.GetComponent<AudioSource>().GetComponent<AudioSource>().PlayOneShot(loseClip);
+		gameObject.GetComponent<AudioSource>().PlayOneShot(loseClip);
 	}
 
 }
