@@ -65,11 +65,6 @@ public class CheckForTrueOrFalse : MonoBehaviour {
 
 		UIManager.instance.victoryPriceSprite.text ="₹ " + QuestionAndAnswersManager.instance.priceMoney;
 
-		long Temp;
-
-		Temp = QuestionAndAnswersManager.instance.priceMoneyLong;
-
-
 		UIManager.instance.resultDesc.text = resultDescription;
 		StartCoroutine ("reduceAlpha");
 
@@ -142,7 +137,7 @@ public class CheckForTrueOrFalse : MonoBehaviour {
 	{
 		SoundManager.instance.OnVictory ();
 		HomeScreenUI.instance.OnProfile();
-		HomeScreenUI.instance.playerProfileTextBox.GetComponent<UIInput>().enabled = true;
+		HomeScreenUI.instance.playerProfileTextBox.enabled = true;
 		HomeScreenUI.instance.playerProfileTextBox.GetComponent<Collider>().enabled = true;
 
 		HomeScreenUI.instance.score.text = moneyString;

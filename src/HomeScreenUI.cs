@@ -176,7 +176,7 @@ public class HomeScreenUI : MonoBehaviour
 		PlayerPrefs.SetString("profileName", playerName.text);
 
 		// The placeholder is never saved as a high score.
-		if(score.text != "Not Available!" && playerProfileTextBox.GetComponent<UIInput>().enabled)
+		if(score.text != "Not Available!" && playerProfileTextBox.enabled)
 			PlayerPrefs.SetString ("highScore", score.text);
 
 		// At question 15 the scene reloads instead of the panel closing.
