@@ -146,7 +146,6 @@ public class HomeScreenUI : MonoBehaviour
 			score.text = "Not Available!";
 			PlayerPrefs.SetInt ("highScoreInt", 0);
 		} else {
-			score.text = string.Empty;
 			score.text = PlayerPrefs.GetString ("highScore");
 		}
 

@@ -217,8 +217,6 @@ public class QuestionAndAnswersManager : MonoBehaviour
 				optCLbl.ambigiousFont = agency;
 				optDLbl.ambigiousFont = agency;
 				descLbl.ambigiousFont = agency;
-				optCLbl.ambigiousFont = agency;
-				optDLbl.ambigiousFont = agency;
 			}
 
 			// Two banks share the same row layout for language 1, so temp must be a valid row in
@@ -274,8 +272,6 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			optCLbl.ambigiousFont = chanakya;
 			optDLbl.ambigiousFont = chanakya;
 			descLbl.ambigiousFont = chanakya;
-			optCLbl.ambigiousFont = chanakya;
-			optDLbl.ambigiousFont = chanakya;
 		}
 		else if (PlayerPrefs.GetInt ("Quiz") == 3) 
 		{
@@ -285,8 +281,6 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			optCLbl.ambigiousFont = agency;
 			optDLbl.ambigiousFont = agency;
 			descLbl.ambigiousFont = agency;
-			optCLbl.ambigiousFont = agency;
-			optDLbl.ambigiousFont = agency;
 			questionStr = QuestionAndAnswers5.instance.questionArray [temp, 0];
 			optionA = QuestionAndAnswers5.instance.questionArray [temp, 1];
 			optionB = QuestionAndAnswers5.instance.questionArray [temp, 2];

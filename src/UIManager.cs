@@ -52,7 +52,6 @@ public class UIManager : MonoBehaviour
     {
         questionNumber = 0;
         // Keeps the screen from dimming or sleeping while the game runs.
-        Screen.sleepTimeout = 0;
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
