@@ -89,9 +89,9 @@ public class HomeScreenUI : MonoBehaviour
 	public void OnOptions()
 	{
 		SoundManager.instance.OnClick ();
-		optPanel.transform.localScale = new Vector3 (0f, 0f, 0f);
+		optPanel.transform.localScale = Vector3.zero;
 		optPanel.gameObject.SetActive (true);
-		StartCoroutine (optPane (optPanel, new Vector3 (1f, 1f, 1f)));
+		StartCoroutine (optPane (optPanel, Vector3.one));
 	}
 
 	/// <summary>
@@ -111,7 +111,7 @@ public class HomeScreenUI : MonoBehaviour
 	public void OnBackFromOpt()
 	{
 		SoundManager.instance.OnClick ();
-		StartCoroutine (optPane (optPanel, new Vector3 (0f, 0f, 0f)));
+		StartCoroutine (optPane (optPanel, Vector3.zero));
 		StartCoroutine (waitFor1Sec (optPanel));
 	}
 
@@ -131,7 +131,7 @@ public class HomeScreenUI : MonoBehaviour
 	public void OnProfile()
 	{
 		SoundManager.instance.OnClick ();
-		profilePanel.transform.localScale = new Vector3 (0f, 0f, 0f);
+		profilePanel.transform.localScale = Vector3.zero;
 		profilePanel.gameObject.SetActive (true);
 
 		// An empty stored name leaves the label's current text in place.
@@ -166,7 +166,7 @@ public class HomeScreenUI : MonoBehaviour
 			lifeChange.alpha = 0.3f;
 		}
 
-		StartCoroutine (optPane (profilePanel, new Vector3 (1f, 1f, 1f)));
+		StartCoroutine (optPane (profilePanel, Vector3.one));
 	}
 	
 	public void OnBackFromProfile()
@@ -182,7 +182,7 @@ public class HomeScreenUI : MonoBehaviour
 		if (QuestionAndAnswersManager.queNo == 15) {
 			Application.LoadLevel (Application.loadedLevel);
 		} else {
-			StartCoroutine (optPane (profilePanel, new Vector3 (0f, 0f, 0f)));
+			StartCoroutine (optPane (profilePanel, Vector3.zero));
 			StartCoroutine (waitFor1Sec (profilePanel));
 		}
 		// With close set, the scene reloads once the interstitial is closed, or straight away when
