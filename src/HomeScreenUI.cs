@@ -95,15 +95,15 @@ public class HomeScreenUI : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Scales from the current size towards newPos. The lerp factor grows by 3 per second and
-	/// reaches 1 after about a third of a second, ending exactly at newPos; at 60 fps that is about
+	/// Scales from the current size towards newScale. The lerp factor grows by 3 per second and
+	/// reaches 1 after about a third of a second, ending exactly at newScale; at 60 fps that is about
 	/// 20 frames.
 	/// </summary>
-	IEnumerator optPane(UIPanel targetPane, Vector3 newPos){
+	IEnumerator optPane(UIPanel targetPane, Vector3 newScale){
 		float timer = 0;
 		while (timer < 1f) {
 			timer += 3f * Time.deltaTime;
-			targetPane.transform.localScale = Vector3.Lerp(targetPane.transform.localScale, newPos, timer);
+			targetPane.transform.localScale = Vector3.Lerp(targetPane.transform.localScale, newScale, timer);
 			yield return 0;
 		}
 	}

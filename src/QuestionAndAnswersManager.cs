@@ -48,9 +48,9 @@ public class QuestionAndAnswersManager : MonoBehaviour
 	/// </summary>
 	public void loadTheGun()
 	{
-		int temp = 0;
+		int row = 0;
 
-		// A queNo outside 1..15 matches no case, leaving temp at 0 and priceMoney unchanged, so
+		// A queNo outside 1..15 matches no case, leaving row at 0 and priceMoney unchanged, so
 		// row 0 of the bank is read.
 		switch (queNo) 
 		{
@@ -61,10 +61,10 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q1") || PlayerPrefs.GetInt ("q1") > 29) {
 				PlayerPrefs.SetInt ("q1", -1);
 			}
-			temp = PlayerPrefs.GetInt ("q1") + 1;
+			row = PlayerPrefs.GetInt ("q1") + 1;
 			// The new value is stored before the bank is read, so the next call for this level
 			// moves on by one row.
-			PlayerPrefs.SetInt ("q1", temp);
+			PlayerPrefs.SetInt ("q1", row);
 			priceMoney = "5,000";
 			priceMoneyLong = 5000;
 			break;
@@ -75,8 +75,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q2") || PlayerPrefs.GetInt ("q2") > 59) {
 				PlayerPrefs.SetInt ("q2", 30);
 			}
-			temp = PlayerPrefs.GetInt ("q2") + 1;
-			PlayerPrefs.SetInt ("q2", temp);
+			row = PlayerPrefs.GetInt ("q2") + 1;
+			PlayerPrefs.SetInt ("q2", row);
 			priceMoney = "10,000";
 			priceMoneyLong = 10000;
 			break;
@@ -84,8 +84,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q3") || PlayerPrefs.GetInt ("q3") > 85) {
 				PlayerPrefs.SetInt ("q3", 60);
 			}
-			temp = PlayerPrefs.GetInt ("q3") + 1;
-			PlayerPrefs.SetInt ("q3", temp);
+			row = PlayerPrefs.GetInt ("q3") + 1;
+			PlayerPrefs.SetInt ("q3", row);
 			priceMoney = "20,000";
 			priceMoneyLong = 20000;
 			break;
@@ -94,8 +94,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q4") || PlayerPrefs.GetInt ("q4") > 218) {
 				PlayerPrefs.SetInt ("q4", 200);
 			}
-			temp = PlayerPrefs.GetInt ("q4") + 1;
-			PlayerPrefs.SetInt ("q4", temp);
+			row = PlayerPrefs.GetInt ("q4") + 1;
+			PlayerPrefs.SetInt ("q4", row);
 			priceMoney = "40,000";
 			priceMoneyLong = 40000;
 			break;
@@ -103,8 +103,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q5") || PlayerPrefs.GetInt ("q5") > 238) {
 				PlayerPrefs.SetInt ("q5", 219);
 			}
-			temp = PlayerPrefs.GetInt ("q5") + 1;
-			PlayerPrefs.SetInt ("q5", temp);
+			row = PlayerPrefs.GetInt ("q5") + 1;
+			PlayerPrefs.SetInt ("q5", row);
 			priceMoney = "80,000";
 			priceMoneyLong = 80000;
 			break;
@@ -112,8 +112,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q6") || PlayerPrefs.GetInt ("q6") > 255) {
 				PlayerPrefs.SetInt ("q6", 239);
 			}
-			temp = PlayerPrefs.GetInt ("q6") + 1;
-			PlayerPrefs.SetInt ("q6", temp);
+			row = PlayerPrefs.GetInt ("q6") + 1;
+			PlayerPrefs.SetInt ("q6", row);
 			priceMoney = "1,60,000";
 			priceMoneyLong = 160000;
 			break;
@@ -121,8 +121,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q7") || PlayerPrefs.GetInt ("q7") > 414) {
 				PlayerPrefs.SetInt ("q7", 400);
 			}
-			temp = PlayerPrefs.GetInt ("q7") + 1;
-			PlayerPrefs.SetInt ("q7", temp);
+			row = PlayerPrefs.GetInt ("q7") + 1;
+			PlayerPrefs.SetInt ("q7", row);
 			priceMoney = "3,20,000";
 			priceMoneyLong = 320000;
 			break;
@@ -130,8 +130,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q8") || PlayerPrefs.GetInt ("q8") > 424) {
 				PlayerPrefs.SetInt ("q8", 415);
 			}
-			temp = PlayerPrefs.GetInt ("q8") + 1;
-			PlayerPrefs.SetInt ("q8", temp);
+			row = PlayerPrefs.GetInt ("q8") + 1;
+			PlayerPrefs.SetInt ("q8", row);
 			priceMoney = "6,40,000";
 			priceMoneyLong = 640000;
 			break;
@@ -139,8 +139,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q9") || PlayerPrefs.GetInt ("q9") > 434) {
 				PlayerPrefs.SetInt ("q9", 425);
 			}
-			temp = PlayerPrefs.GetInt ("q9") + 1;
-			PlayerPrefs.SetInt ("q9", temp);
+			row = PlayerPrefs.GetInt ("q9") + 1;
+			PlayerPrefs.SetInt ("q9", row);
 			priceMoney = "12,50,000";
 			priceMoneyLong = 1250000;
 			break;
@@ -148,8 +148,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q10") || PlayerPrefs.GetInt ("q10") > 444) {
 				PlayerPrefs.SetInt ("q10", 435);
 			}
-			temp = PlayerPrefs.GetInt ("q10") + 1;
-			PlayerPrefs.SetInt ("q10", temp);
+			row = PlayerPrefs.GetInt ("q10") + 1;
+			PlayerPrefs.SetInt ("q10", row);
 			priceMoney = "25,00,000";
 			priceMoneyLong = 2500000;
 			break;
@@ -157,8 +157,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q11") || PlayerPrefs.GetInt ("q11") > 455) {
 				PlayerPrefs.SetInt ("q11", 445);
 			}
-			temp = PlayerPrefs.GetInt ("q11") + 1;
-			PlayerPrefs.SetInt ("q11", temp);
+			row = PlayerPrefs.GetInt ("q11") + 1;
+			PlayerPrefs.SetInt ("q11", row);
 			priceMoney = "50,00,000";
 			priceMoneyLong = 5000000;
 			break;
@@ -166,8 +166,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q12") || PlayerPrefs.GetInt ("q12") > 611) {
 				PlayerPrefs.SetInt ("q12", 600);
 			}
-			temp = PlayerPrefs.GetInt ("q12") + 1;
-			PlayerPrefs.SetInt ("q12", temp);
+			row = PlayerPrefs.GetInt ("q12") + 1;
+			PlayerPrefs.SetInt ("q12", row);
 			priceMoney = "1,00,00,000";
 			priceMoneyLong = 10000000;
 			break;
@@ -175,8 +175,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q13") || PlayerPrefs.GetInt ("q13") > 624) {
 				PlayerPrefs.SetInt ("q13", 612);
 			}
-			temp = PlayerPrefs.GetInt ("q13") + 1;
-			PlayerPrefs.SetInt ("q13", temp);
+			row = PlayerPrefs.GetInt ("q13") + 1;
+			PlayerPrefs.SetInt ("q13", row);
 			priceMoney = "3,00,00,000";
 			priceMoneyLong = 30000000;
 			break;
@@ -184,8 +184,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q14") || PlayerPrefs.GetInt ("q14") > 636) {
 				PlayerPrefs.SetInt ("q14", 625);
 			}
-			temp = PlayerPrefs.GetInt ("q14") + 1;
-			PlayerPrefs.SetInt ("q14", temp);
+			row = PlayerPrefs.GetInt ("q14") + 1;
+			PlayerPrefs.SetInt ("q14", row);
 			priceMoney = "5,00,00,000";
 			priceMoneyLong = 50000000;
 			break;
@@ -193,8 +193,8 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			if (!PlayerPrefs.HasKey ("q15") || PlayerPrefs.GetInt ("q15") > 810) {
 				PlayerPrefs.SetInt ("q15", 800);
 			}
-			temp = PlayerPrefs.GetInt ("q15") + 1;
-			PlayerPrefs.SetInt ("q15", temp);
+			row = PlayerPrefs.GetInt ("q15") + 1;
+			PlayerPrefs.SetInt ("q15", row);
 			priceMoney = "7,00,00,000";
 			priceMoneyLong = 70000000;
 			break;
@@ -219,52 +219,52 @@ public class QuestionAndAnswersManager : MonoBehaviour
 				descLbl.ambigiousFont = agency;
 			}
 
-			// Two banks share the same row layout for language 1, so temp must be a valid row in
+			// Two banks share the same row layout for language 1, so row must be valid in
 			// both QuestionAndAnswers and QuestionAndAnswers3.
 			if(UnityEngine.Random.Range(0,2) == 0)
 			{
 		// Each bank row holds question, options A to D, the correct answer text and the
 		// explanation, in columns 0 to 6.
-		questionStr = QuestionAndAnswers.instance.questionArray[temp, 0];
-		optionA = QuestionAndAnswers.instance.questionArray[temp, 1];
-		optionB = QuestionAndAnswers.instance.questionArray[temp, 2];
-		optionC = QuestionAndAnswers.instance.questionArray[temp, 3];
-		optionD = QuestionAndAnswers.instance.questionArray[temp, 4];
-		trueAnswer = QuestionAndAnswers.instance.questionArray[temp, 5];
-		answerDicsription = QuestionAndAnswers.instance.questionArray[temp, 6];
+		questionStr = QuestionAndAnswers.instance.questionArray[row, 0];
+		optionA = QuestionAndAnswers.instance.questionArray[row, 1];
+		optionB = QuestionAndAnswers.instance.questionArray[row, 2];
+		optionC = QuestionAndAnswers.instance.questionArray[row, 3];
+		optionD = QuestionAndAnswers.instance.questionArray[row, 4];
+		trueAnswer = QuestionAndAnswers.instance.questionArray[row, 5];
+		answerDicsription = QuestionAndAnswers.instance.questionArray[row, 6];
 			}
 			else
 			{
-		questionStr = QuestionAndAnswers3.instance.questionArray[temp, 0];
-		optionA = QuestionAndAnswers3.instance.questionArray[temp, 1];
-		optionB = QuestionAndAnswers3.instance.questionArray[temp, 2];
-		optionC = QuestionAndAnswers3.instance.questionArray[temp, 3];
-		optionD = QuestionAndAnswers3.instance.questionArray[temp, 4];
-		trueAnswer = QuestionAndAnswers3.instance.questionArray[temp, 5];
-		answerDicsription = QuestionAndAnswers3.instance.questionArray[temp, 6];
+		questionStr = QuestionAndAnswers3.instance.questionArray[row, 0];
+		optionA = QuestionAndAnswers3.instance.questionArray[row, 1];
+		optionB = QuestionAndAnswers3.instance.questionArray[row, 2];
+		optionC = QuestionAndAnswers3.instance.questionArray[row, 3];
+		optionD = QuestionAndAnswers3.instance.questionArray[row, 4];
+		trueAnswer = QuestionAndAnswers3.instance.questionArray[row, 5];
+		answerDicsription = QuestionAndAnswers3.instance.questionArray[row, 6];
 			}
 		}
 		else if (PlayerPrefs.GetInt ("Quiz") == 2) 
 		{
 			if(UnityEngine.Random.Range(0,2) == 0)
 			{
-				questionStr = QuestionAndAnswers2.instance.questionArray [temp, 0];
-				optionA = QuestionAndAnswers2.instance.questionArray [temp, 1];
-				optionB = QuestionAndAnswers2.instance.questionArray [temp, 2];
-				optionC = QuestionAndAnswers2.instance.questionArray [temp, 3];
-				optionD = QuestionAndAnswers2.instance.questionArray [temp, 4];
-				trueAnswer = QuestionAndAnswers2.instance.questionArray [temp, 5];
-				answerDicsription = QuestionAndAnswers2.instance.questionArray [temp, 6];
+				questionStr = QuestionAndAnswers2.instance.questionArray [row, 0];
+				optionA = QuestionAndAnswers2.instance.questionArray [row, 1];
+				optionB = QuestionAndAnswers2.instance.questionArray [row, 2];
+				optionC = QuestionAndAnswers2.instance.questionArray [row, 3];
+				optionD = QuestionAndAnswers2.instance.questionArray [row, 4];
+				trueAnswer = QuestionAndAnswers2.instance.questionArray [row, 5];
+				answerDicsription = QuestionAndAnswers2.instance.questionArray [row, 6];
 			}
 			else
 			{
-				questionStr = QuestionAndAnswers4.instance.questionArray [temp, 0];
-				optionA = QuestionAndAnswers4.instance.questionArray [temp, 1];
-				optionB = QuestionAndAnswers4.instance.questionArray [temp, 2];
-				optionC = QuestionAndAnswers4.instance.questionArray [temp, 3];
-				optionD = QuestionAndAnswers4.instance.questionArray [temp, 4];
-				trueAnswer = QuestionAndAnswers4.instance.questionArray [temp, 5];
-				answerDicsription = QuestionAndAnswers4.instance.questionArray [temp, 6];
+				questionStr = QuestionAndAnswers4.instance.questionArray [row, 0];
+				optionA = QuestionAndAnswers4.instance.questionArray [row, 1];
+				optionB = QuestionAndAnswers4.instance.questionArray [row, 2];
+				optionC = QuestionAndAnswers4.instance.questionArray [row, 3];
+				optionD = QuestionAndAnswers4.instance.questionArray [row, 4];
+				trueAnswer = QuestionAndAnswers4.instance.questionArray [row, 5];
+				answerDicsription = QuestionAndAnswers4.instance.questionArray [row, 6];
 			}
 			queLbl.ambigiousFont = chanakya;
 			optALbl.ambigiousFont = chanakya;
@@ -281,13 +281,13 @@ public class QuestionAndAnswersManager : MonoBehaviour
 			optCLbl.ambigiousFont = agency;
 			optDLbl.ambigiousFont = agency;
 			descLbl.ambigiousFont = agency;
-			questionStr = QuestionAndAnswers5.instance.questionArray [temp, 0];
-			optionA = QuestionAndAnswers5.instance.questionArray [temp, 1];
-			optionB = QuestionAndAnswers5.instance.questionArray [temp, 2];
-			optionC = QuestionAndAnswers5.instance.questionArray [temp, 3];
-			optionD = QuestionAndAnswers5.instance.questionArray [temp, 4];
-			trueAnswer = QuestionAndAnswers5.instance.questionArray [temp, 5];
-			answerDicsription = QuestionAndAnswers5.instance.questionArray [temp, 6];
+			questionStr = QuestionAndAnswers5.instance.questionArray [row, 0];
+			optionA = QuestionAndAnswers5.instance.questionArray [row, 1];
+			optionB = QuestionAndAnswers5.instance.questionArray [row, 2];
+			optionC = QuestionAndAnswers5.instance.questionArray [row, 3];
+			optionD = QuestionAndAnswers5.instance.questionArray [row, 4];
+			trueAnswer = QuestionAndAnswers5.instance.questionArray [row, 5];
+			answerDicsription = QuestionAndAnswers5.instance.questionArray [row, 6];
 		}
 		// priceMoneyAlphaSetup gets a zero-based level index, so level 1 passes 0.
 		UIManager.instance.priceMoneyAlphaSetup(queNo - 1);
