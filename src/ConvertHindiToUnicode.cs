@@ -35,19 +35,19 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 	/// 4000-character string, 0 &lt; 4000 - 6000 is false, so sthiti2 becomes 4000 and the loop
 	/// ends.
 	/// </summary>
-	public string convert_Unicode_to_Chanakya(string legacy_text){
-		modified_substring = legacy_text;
-		text_size = legacy_text.Length;
+	public string convert_Unicode_to_Chanakya(string unicode_text){
+		modified_substring = unicode_text;
+		text_size = unicode_text.Length;
 		
 		while (chale_chalo == 1) {
 			sthiti1 = sthiti2;
 			if (sthiti2 < text_size - max_text_size) {
 				sthiti2 = sthiti2 + max_text_size;
 				
-				char[] foo = legacy_text.ToCharArray();
+				char[] chars = unicode_text.ToCharArray();
 				// The chunk end backs up to the nearest space so no word is split across chunks.
 				// The text must contain a space within that range.
-				while (foo [sthiti2] != ' ') {
+				while (chars [sthiti2] != ' ') {
 					sthiti2 = sthiti2 - 1;
 				}
 				
@@ -56,7 +56,7 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 				chale_chalo = 0;
 			}
 			
-			modified_substring = legacy_text.Substring(sthiti1, sthiti2 - sthiti1);
+			modified_substring = unicode_text.Substring(sthiti1, sthiti2 - sthiti1);
 			Replace_Symbols ();
 			processed_text = processed_text + modified_substring;
 		}
@@ -82,22 +82,22 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 			
 			// In Unicode the short-i sign "ि" follows its consonant, but the font draws it before.
 			// Each one is replaced by "ç" placed ahead of the consonant, so "कि" becomes "çक".
-			int foo = modified_substring.IndexOf ("ि");
-			while (foo != -1) {
-				char[] foo2 = modified_substring.ToCharArray();
-				char c = foo2 [foo - 1];
+			int shortILoc = modified_substring.IndexOf ("ि");
+			while (shortILoc != -1) {
+				char[] chars = modified_substring.ToCharArray();
+				char c = chars [shortILoc - 1];
 				modified_substring = modified_substring.Replace (c + "ि", "ç" + c);
-				foo = foo - 1;
+				shortILoc = shortILoc - 1;
 				
 				// In a conjunct, "ç" keeps moving left past every consonant joined by "्", so it
 				// ends up before the whole cluster.
-				while ((foo != 0) && (foo2 [foo - 1] == '्')) {
-					string c2 = modified_substring [foo - 2] + "्";
+				while ((shortILoc != 0) && (chars [shortILoc - 1] == '्')) {
+					string c2 = modified_substring [shortILoc - 2] + "्";
 					modified_substring = modified_substring.Replace (c2 + "ç", "ç" + c2);
-					foo = foo - 2;
+					shortILoc = shortILoc - 2;
 				}
 				
-				foo = modified_substring.IndexOf ("ि", foo + 1);
+				shortILoc = modified_substring.IndexOf ("ि", shortILoc + 1);
 			}
 			
 			
@@ -138,12 +138,12 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 			// as "क्ष्" comes before "क्ष". The loop stops 19 short of the end, so the last 19
 			// pairs are not applied.
 			for (int i = 0; i < (array_one_length - 19); i++) {
-				int foo3 = 0;
+				int keyLoc = 0;
 				// Replacement repeats until the key is gone, because one pass can leave new
 				// matches. A pair whose replacement contains its own key would never finish.
-				while (foo3 != -1) {
+				while (keyLoc != -1) {
 					modified_substring = modified_substring.Replace (array_one[i], array_two[i]);
-					foo3 = modified_substring.IndexOf (array_one[i]);
+					keyLoc = modified_substring.IndexOf (array_one[i]);
 				}
 			}
 		}
