@@ -115,13 +115,11 @@ public class ConvertHindiToUnicode : MonoBehaviour {
 				int joStart = aadhaSwaraLoc + 2;
 				string aadhaSwaraKrama = modified_substring [joStart + 1] + "";
 				
-				# region
 				while (strbhasha.IndexOf (aadhaSwaraKrama) != -1) {
 					
 					joStart = joStart + 1;
 					aadhaSwaraKrama = modified_substring [joStart + 1] + "";
 				}
-				#endregion
 				
 				
 				string toMove = modified_substring.Substring (aadhaSwaraLoc + 2, joStart - aadhaSwaraLoc - 1);

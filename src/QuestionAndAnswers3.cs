@@ -27,11 +27,11 @@ public class QuestionAndAnswers3 : MonoBehaviour {
 	/// </summary>
 	private void Awake() {
 		instance = this;
-		// 750+1900 gives 2650 rows, valid indices 0 to 2649, each with 8 string fields (columns 0
+		// 2650 rows, valid indices 0 to 2649, each with 8 string fields (columns 0
 		// to 7). The rows written below all fall in 0-87, 201-256, 401-456, 601-639 and 801-811,
 		// well inside this bound. A row index of 2650 or more would throw
 		// IndexOutOfRangeException.
-		questionArray = new string[750+1900, 8];
+		questionArray = new string[2650, 8];
 		// Must run after the allocation above, since every assignment writes into the new array.
 		questionAnswer();
 	}
